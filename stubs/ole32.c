@@ -36,7 +36,7 @@ static int32_t QueryInterface(StateObj *self, const void *iid, void **out)
 }
 
 static uint32_t Ref(StateObj *self) { return 1; }
-static int32_t NotImpl(void) { return (int32_t)0x80004001; }
+static int32_t NotImpl(void) { return (int32_t)0x80004001; /* E_NOTIMPL */ }
 
 static int32_t RegisterApp(StateObj *self) { self->registered = 1; return log_call("RegisterApp"); }
 static int32_t UnRegisterApp(StateObj *self) { self->registered = 0; return log_call("UnRegisterApp"); }
