@@ -6,7 +6,6 @@
 #include <stdlib.h>
 #include <string.h>
 
-#define E_NOINTERFACE (int32_t)0x80004002
 typedef struct { void **vtbl; int registered; } StateObj;
 
 /* Guids as they lie in memory: the first three fields little-endian. */
@@ -32,7 +31,7 @@ static int32_t QueryInterface(StateObj *self, const void *iid, void **out)
 {
     int known = !memcmp(iid, IID_IUnknown, 16) || !memcmp(iid, IID_IRTXSAPIStateObj, 16);
     *out = known ? self : NULL;
-    return known ? 0 : E_NOINTERFACE;
+    return known ? 0 : (int32_t)0x80004002; /* E_NOINTERFACE */
 }
 
 static uint32_t Ref(StateObj *self) { return 1; }
