@@ -28,7 +28,7 @@ namespace RTXSAPILib
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(15)]
-		public virtual extern void StartApp([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] System.String pPwd, [System.Runtime.InteropServices.In()] System.Int32 nThdCount);
+		public virtual extern void StartApp([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string pPwd, [System.Runtime.InteropServices.In()] int nThdCount);
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(16)]
 		public virtual extern void StopApp();
