@@ -3,14 +3,14 @@ namespace RTXSAPILib
 
 	/// <summary>
 	/// COM coclass wrapper; the runtime activates the registered COM object by this Guid, so the
-	/// Guid must match the registered class. ClassInterface value 0 means no class interface is
+	/// Guid must match the registered class. ClassInterfaceType.None means no class interface is
 	/// generated, so calls go through the implemented interfaces.
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport()]
-	[System.Runtime.InteropServices.ClassInterface((System.Int16)(0))]
+	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[System.Runtime.InteropServices.ComSourceInterfaces("RTXSAPILib._IRTXSAPIObjEvents\0\0")]
 	[System.Runtime.InteropServices.Guid("456926B4-F1AA-4914-B0B6-D1231C740796")]
-	[System.Runtime.InteropServices.TypeLibType(((System.Int16)(2)))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	public class RTXSAPIStateObjClass : IRTXSAPIStateObj, RTXSAPIStateObj, _IRTXSAPIObjEvents_Event
 	{
 		/// <summary>
