@@ -8,7 +8,7 @@ namespace RTXSAPILib
     /// library, because calls bind by vtable slot or dispatch id.
     /// </summary>
     [Guid("DCFD343C-F298-4F19-AF1A-74F7639FE88F")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport]
     public interface IRTXSAPIStateObj
     {
